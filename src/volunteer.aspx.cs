@@ -17,7 +17,7 @@ public partial class volunteer : System.Web.UI.Page
     }
     /// <summary>
     /// Mails the applicant's details to the foundation, then sends the thank-you mail, then
-    /// redirects. Any exception before the redirect skips the remaining steps and is caught here.
+    /// redirects. Any exception before the redirect skips the remaining steps and goes on to the caller.
     /// </summary>
     protected void SendMail()
     {
@@ -59,6 +59,8 @@ public partial class volunteer : System.Web.UI.Page
 
             // The thank-you mail is sent only after this send has succeeded.
             smtp.Send(msg);
+            smtp.Dispose();
+            msg.Dispose();
 
             SendMailToUser();
             // Redirect(url) ends the response with ThreadAbortException, which rethrows at the end
@@ -68,7 +70,7 @@ public partial class volunteer : System.Web.UI.Page
 
         catch (Exception ex)
         {
-
+            throw;
         }
     }
     /// <summary>
@@ -97,6 +99,8 @@ public partial class volunteer : System.Web.UI.Page
             System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient(mailServer);
             smtp.Credentials = new System.Net.NetworkCredential(setUsername, setPassword);
             smtp.Send(msg);
+            smtp.Dispose();
+            msg.Dispose();
 
 
         }
