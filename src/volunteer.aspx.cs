@@ -27,11 +27,11 @@ public partial class volunteer : System.Web.UI.Page
             System.Net.Mail.MailMessage msg = new System.Net.Mail.MailMessage();
             string subject;
 
-            string send = first_name8.Value.ToString();
+            string send = email.Value.ToString();
             subject = "CALNEVIO Foundation";
             // The sender is the applicant's own email and name, so replies from the inbox reach
             // the applicant. MailAddress throws on a malformed email, and nothing is sent.
-            msg.From = new System.Net.Mail.MailAddress(send, first_name.Value.ToString() + " " + first_name2.Value.ToString());
+            msg.From = new System.Net.Mail.MailAddress(send, first_name.Value.ToString() + " " + last_name.Value.ToString());
             System.Net.Mail.MailAddress to = new System.Net.Mail.MailAddress("info@foundation.example");
             msg.To.Add(to);
             msg.Subject = subject;
@@ -39,18 +39,18 @@ public partial class volunteer : System.Web.UI.Page
             msg.IsBodyHtml = true;
 
             // body here
-            msg.Body = "<div> Name: " + HttpUtility.HtmlEncode(first_name.Value.ToString()) + " " + HttpUtility.HtmlEncode(first_name2.Value.ToString()) + "</div>" +
-                " <div> Address1: " + HttpUtility.HtmlEncode(first_name3.Value.ToString()) + "</div>" +
-                "<div> Address2: " + HttpUtility.HtmlEncode(first_name4.Value.ToString()) + "</div>" +
-                "<div> City: " + HttpUtility.HtmlEncode(first_name5.Value.ToString()) + "</div>" +
-                "<div> State//Province: " + HttpUtility.HtmlEncode(first_name6.Value.ToString()) + "</div>" +
-                "<div> PostCode//ZipCode: " + HttpUtility.HtmlEncode(first_name7.Value.ToString()) + "</div>" +
+            msg.Body = "<div> Name: " + HttpUtility.HtmlEncode(first_name.Value.ToString()) + " " + HttpUtility.HtmlEncode(last_name.Value.ToString()) + "</div>" +
+                " <div> Address1: " + HttpUtility.HtmlEncode(address1.Value.ToString()) + "</div>" +
+                "<div> Address2: " + HttpUtility.HtmlEncode(address2.Value.ToString()) + "</div>" +
+                "<div> City: " + HttpUtility.HtmlEncode(city.Value.ToString()) + "</div>" +
+                "<div> State//Province: " + HttpUtility.HtmlEncode(state.Value.ToString()) + "</div>" +
+                "<div> PostCode//ZipCode: " + HttpUtility.HtmlEncode(postcode.Value.ToString()) + "</div>" +
                 "<div> Country: " + HttpUtility.HtmlEncode(country.Value.ToString()) + "</div>" +
-                "<div> Email: " + HttpUtility.HtmlEncode(first_name8.Value.ToString()) + "</div>" +
-                "<div> Phone: " + HttpUtility.HtmlEncode(first_name9.Value.ToString()) + "</div>" +
-                "<div> What I can help you with: " + HttpUtility.HtmlEncode(what.Value.ToString()) + "</div>" +
-                "<div> I live in: " + HttpUtility.HtmlEncode(what11.Value.ToString()) + "</div>" +
-                "<div> About me:" + HttpUtility.HtmlEncode(textarea.Value.ToString()) + "</div>";
+                "<div> Email: " + HttpUtility.HtmlEncode(email.Value.ToString()) + "</div>" +
+                "<div> Phone: " + HttpUtility.HtmlEncode(phone.Value.ToString()) + "</div>" +
+                "<div> What I can help you with: " + HttpUtility.HtmlEncode(help_with.Value.ToString()) + "</div>" +
+                "<div> I live in: " + HttpUtility.HtmlEncode(lives_in.Value.ToString()) + "</div>" +
+                "<div> About me:" + HttpUtility.HtmlEncode(about_me.Value.ToString()) + "</div>";
 
             System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient();
 
@@ -80,10 +80,10 @@ public partial class volunteer : System.Web.UI.Page
     {
         try
         {
-            string msgBody = "<div>" + HttpUtility.HtmlEncode(first_name.Value.ToString()) + " " + HttpUtility.HtmlEncode(first_name2.Value.ToString()) + " thanks for taking interest. Our Representative will Contact you shortly. </div>";
+            string msgBody = "<div>" + HttpUtility.HtmlEncode(first_name.Value.ToString()) + " " + HttpUtility.HtmlEncode(last_name.Value.ToString()) + " thanks for taking interest. Our Representative will Contact you shortly. </div>";
 
             string msgSubject = "Re: CALNEVIO Foundation";
-            string setTo = first_name8.Value.ToString();
+            string setTo = email.Value.ToString();
 
             string setFrom = "info@foundation.example";
 
@@ -122,8 +122,8 @@ public partial class volunteer : System.Web.UI.Page
         }
         else
         {
-            Label3.Text = "Incorrect text Entered.";
-            Label3.ForeColor = Color.Red;
+            lblMessage.Text = "Incorrect text Entered.";
+            lblMessage.ForeColor = Color.Red;
         }
 
     }
