@@ -25,32 +25,28 @@ public partial class volunteer : System.Web.UI.Page
         {
 
             System.Net.Mail.MailMessage msg = new System.Net.Mail.MailMessage();
-            string subject;
-
-            string send = email.Value.ToString();
-            subject = "CALNEVIO Foundation";
             // The sender is the applicant's own email and name, so replies from the inbox reach
             // the applicant. MailAddress throws on a malformed email, and nothing is sent.
-            msg.From = new System.Net.Mail.MailAddress(send, first_name.Value.ToString() + " " + last_name.Value.ToString());
+            msg.From = new System.Net.Mail.MailAddress(email.Value, first_name.Value + " " + last_name.Value);
             System.Net.Mail.MailAddress to = new System.Net.Mail.MailAddress("info@foundation.example");
             msg.To.Add(to);
-            msg.Subject = subject;
+            msg.Subject = "CALNEVIO Foundation";
             // The body is HTML, so every field is HtmlEncoded to show typed markup as plain text.
             msg.IsBodyHtml = true;
 
             // body here
-            msg.Body = "<div> Name: " + HttpUtility.HtmlEncode(first_name.Value.ToString()) + " " + HttpUtility.HtmlEncode(last_name.Value.ToString()) + "</div>" +
-                " <div> Address1: " + HttpUtility.HtmlEncode(address1.Value.ToString()) + "</div>" +
-                "<div> Address2: " + HttpUtility.HtmlEncode(address2.Value.ToString()) + "</div>" +
-                "<div> City: " + HttpUtility.HtmlEncode(city.Value.ToString()) + "</div>" +
-                "<div> State//Province: " + HttpUtility.HtmlEncode(state.Value.ToString()) + "</div>" +
-                "<div> PostCode//ZipCode: " + HttpUtility.HtmlEncode(postcode.Value.ToString()) + "</div>" +
-                "<div> Country: " + HttpUtility.HtmlEncode(country.Value.ToString()) + "</div>" +
-                "<div> Email: " + HttpUtility.HtmlEncode(email.Value.ToString()) + "</div>" +
-                "<div> Phone: " + HttpUtility.HtmlEncode(phone.Value.ToString()) + "</div>" +
-                "<div> What I can help you with: " + HttpUtility.HtmlEncode(help_with.Value.ToString()) + "</div>" +
-                "<div> I live in: " + HttpUtility.HtmlEncode(lives_in.Value.ToString()) + "</div>" +
-                "<div> About me:" + HttpUtility.HtmlEncode(about_me.Value.ToString()) + "</div>";
+            msg.Body = "<div> Name: " + HttpUtility.HtmlEncode(first_name.Value) + " " + HttpUtility.HtmlEncode(last_name.Value) + "</div>" +
+                " <div> Address1: " + HttpUtility.HtmlEncode(address1.Value) + "</div>" +
+                "<div> Address2: " + HttpUtility.HtmlEncode(address2.Value) + "</div>" +
+                "<div> City: " + HttpUtility.HtmlEncode(city.Value) + "</div>" +
+                "<div> State//Province: " + HttpUtility.HtmlEncode(state.Value) + "</div>" +
+                "<div> PostCode//ZipCode: " + HttpUtility.HtmlEncode(postcode.Value) + "</div>" +
+                "<div> Country: " + HttpUtility.HtmlEncode(country.Value) + "</div>" +
+                "<div> Email: " + HttpUtility.HtmlEncode(email.Value) + "</div>" +
+                "<div> Phone: " + HttpUtility.HtmlEncode(phone.Value) + "</div>" +
+                "<div> What I can help you with: " + HttpUtility.HtmlEncode(help_with.Value) + "</div>" +
+                "<div> I live in: " + HttpUtility.HtmlEncode(lives_in.Value) + "</div>" +
+                "<div> About me:" + HttpUtility.HtmlEncode(about_me.Value) + "</div>";
 
             System.Net.Mail.SmtpClient smtp = new System.Net.Mail.SmtpClient();
 
@@ -80,10 +76,10 @@ public partial class volunteer : System.Web.UI.Page
     {
         try
         {
-            string msgBody = "<div>" + HttpUtility.HtmlEncode(first_name.Value.ToString()) + " " + HttpUtility.HtmlEncode(last_name.Value.ToString()) + " thanks for taking interest. Our Representative will Contact you shortly. </div>";
+            string msgBody = "<div>" + HttpUtility.HtmlEncode(first_name.Value) + " " + HttpUtility.HtmlEncode(last_name.Value) + " thanks for taking interest. Our Representative will Contact you shortly. </div>";
 
             string msgSubject = "Re: CALNEVIO Foundation";
-            string setTo = email.Value.ToString();
+            string setTo = email.Value;
 
             string setFrom = "info@foundation.example";
 
